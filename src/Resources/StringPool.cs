@@ -1,5 +1,4 @@
 using System.Text;
-using System.Runtime.InteropServices;
 
 namespace Resources
 {
@@ -8,7 +7,6 @@ namespace Resources
 /// first time it is asked for and kept afterwards, so every later call returns the same string
 /// instance without decoding again.
 /// </summary>
-[StructLayout(LayoutKind.Auto, CharSet = CharSet.Auto)]
 internal class StringPool
 {
     /// <summary>
